@@ -43,7 +43,8 @@ public class GameTypesTests
     [Fact]
     public void WaterFxIntegersFollowTheirOrder()
     {
-        Assert.Equal(5, (int)Sui_FX_System.splashdrops);
+        Assert.Equal(new[] { "none", "bubbles", "rings", "ringfoam", "splash", "splashdrops" },
+            Enum.GetNames(typeof(Sui_FX_System)));
         Assert.Equal(7, (int)Sui_FX_Rules.waterDepthLess);
         Assert.Equal(1, (int)Sui_FX_RuleModifiers.or);
         Assert.Equal(3, (int)Sui_FX_ClampType.aboveSurface);
